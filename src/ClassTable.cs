@@ -70,10 +70,8 @@ namespace loto7
                     dr["ボーナス"] = strArray1[9];
                     dr["ボーナス2"] = strArray1[10];
                     int num;
-                    // Fields 0 to 10 are scanned; fields 0 and 1 hold the round and the date, and
-                    // they mark a column only if one of them is exactly a two-digit value from
-                    // "01" to "37".
-                    for (num = 0; num <= 10; num++)
+                    // Fields 2 to 10 are scanned: the seven numbers and the two bonus numbers.
+                    for (num = 2; num <= 10; num++)
                     {
                         // Fields 9 and 10 are the bonus numbers and are marked with a different
                         // symbol from the seven main numbers.
