@@ -27,7 +27,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(series.LegendText, Font, Brushes.Black, 4, 2);
                 int count = series.Points.Count;
                 double largest = series.Points.Select(p => p.YValues[0]).DefaultIfEmpty().Max();
-                if (count == 0 || largest <= 0) continue;
+                if (largest <= 0) continue;
                 float width = (float)Width / count;
                 using (Brush brush = new SolidBrush(series.Color))
                 {
