@@ -41,7 +41,7 @@ namespace loto7
                 int w = 35;
                 Graphics g = Graphics.FromImage(bitmap);
 
-                g.FillRectangle(new SolidBrush(Color.FromArgb(74, 0, 149)), g.VisibleClipBounds);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(74, 0, 149))) g.FillRectangle(brush, g.VisibleClipBounds);
 
                 for (int num = 0; num < st.Count; num++)
                 {
@@ -75,6 +75,7 @@ namespace loto7
                     if (hitotunokosuuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + (w * 5), h, w, 37);
                     if (hitotunokosuuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + (w * 6), h, w, 37);
                 }
+                g.Dispose();
                 return bitmap;
             }
             catch (Exception ex)
@@ -86,7 +87,8 @@ namespace loto7
 
         /// <summary>
         /// This is the same layout as DrawKekka, but it takes sets that are already integers and
-        /// uses wider cells and a different origin.
+        /// uses wider cells, a different origin and a wider bitmap, so two sets of seven fit side
+        /// by side.
         /// </summary>
         public Bitmap DrawKekka2(List<int[]> st, int hitotunokosuuu, ImageList imageList)
         {
@@ -105,7 +107,7 @@ namespace loto7
                         }
                     }
                 }
-                Bitmap bitmap = new Bitmap(530, 280);
+                Bitmap bitmap = new Bitmap(600, 280);
                 int h = 20;
                 Graphics g = Graphics.FromImage(bitmap);
                 g.FillRectangle(Brushes.Blue, g.VisibleClipBounds);
@@ -125,7 +127,7 @@ namespace loto7
                             if (num > 0) h += 50;
                             break;
                         default:
-                            xp = 310;
+                            xp = 320;
                             break;
                     }
 
@@ -137,6 +139,7 @@ namespace loto7
                     if (hitotunokosuuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + 195, h, 39, 37);
                     if (hitotunokosuuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + 234, h, 39, 37);
                 }
+                g.Dispose();
                 return bitmap;
             }
             catch (Exception ex)

@@ -39,11 +39,15 @@ namespace loto7.Tests
         public void DrawKekka2PutsEachNumberAtItsPlace_ShortSetDrawsNone()
         {
             Bitmap bitmap = new ClassMakeGraph().DrawKekka2(
-                new List<int[]> { new[] { 1, 2, 3, 4, 5, 6, 7 }, new[] { 9 }, new[] { 37, 36, 35, 34, 33, 32, 31 } }, 7, SolidImages());
+                new List<int[]> { new[] { 1, 2, 3, 4, 5, 6, 7 }, new[] { 9 }, new[] { 37, 36, 35, 34, 33, 32, 31 }, new[] { 11, 12, 13, 14, 15, 16, 17 } }, 7, SolidImages());
             for (int k = 0; k < 7; k++)
+            {
                 Assert.Equal(Colour(k + 1), bitmap.GetPixel(40 + 39 * k + 19, 20 + 18));
-            Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(310 + 19, 20 + 18).ToArgb());
+                Assert.Equal(Colour(k + 11), bitmap.GetPixel(320 + 39 * k + 19, 70 + 18));
+            }
+            Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(320 + 19, 20 + 18).ToArgb());
             Assert.Equal(Colour(37), bitmap.GetPixel(40 + 19, 70 + 18));
+            Assert.Equal(Colour(31), bitmap.GetPixel(40 + 39 * 6 + 38, 70 + 18));
         }
 
         [Fact]
