@@ -17,21 +17,21 @@ namespace loto7
         /// Up to ten sets are laid out two per row in five rows. Each image in the list stands for
         /// a number, at index number minus 1.
         /// </summary>
-        public Bitmap DrawKekka(List<string> st, int hitotunokosuuu, ImageList imageList)
+        public Bitmap DrawKekka(List<string> st, int hitotunokosuu, ImageList imageList)
         {
             int h = 25;
             try
             {
                 int Count = st.Count;
-                int[,] intArray = new int[Count, hitotunokosuuu];
+                int[,] intArray = new int[Count, hitotunokosuu];
                 for (int i = 0; i < Count; i++)
                 {
                     string[] strArray = st[i].Split(',');
-                    for (int iN = 0; iN < hitotunokosuuu; iN++)
+                    for (int iN = 0; iN < hitotunokosuu; iN++)
                     {
                         // A line with fewer than the asked count of fields is left all zeros, and
                         // zeros draw no ball.
-                        if (strArray.Length > hitotunokosuuu - 1)
+                        if (strArray.Length > hitotunokosuu - 1)
                         {
                             intArray[i, iN] = Convert.ToInt32(strArray[iN]);
                         }
@@ -72,8 +72,8 @@ namespace loto7
                     if (intArray[num, 4] > 0) g.DrawImage(imageList.Images[intArray[num, 4] - 1], xp + (w * 4), h, w, 37);
                     // The fifth index and up are checked against the count first, so sets of five
                     // or six numbers skip the missing places.
-                    if (hitotunokosuuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + (w * 5), h, w, 37);
-                    if (hitotunokosuuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + (w * 6), h, w, 37);
+                    if (hitotunokosuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + (w * 5), h, w, 37);
+                    if (hitotunokosuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + (w * 6), h, w, 37);
                 }
                 g.Dispose();
                 return bitmap;
@@ -90,18 +90,18 @@ namespace loto7
         /// uses wider cells, a different origin and a wider bitmap, so two sets of seven fit side
         /// by side.
         /// </summary>
-        public Bitmap DrawKekka2(List<int[]> st, int hitotunokosuuu, ImageList imageList)
+        public Bitmap DrawKekka2(List<int[]> st, int hitotunokosuu, ImageList imageList)
         {
             try
             {
                 int Count = st.Count;
-                int[,] intArray = new int[Count, hitotunokosuuu];
+                int[,] intArray = new int[Count, hitotunokosuu];
                 for (int num = 0; num < Count; num++)
                 {
                     int[] array = st[num];
-                    for (int i = 0; i < hitotunokosuuu; i++)
+                    for (int i = 0; i < hitotunokosuu; i++)
                     {
-                        if (array.Length > hitotunokosuuu - 1)
+                        if (array.Length > hitotunokosuu - 1)
                         {
                             intArray[num, i] = array[i];
                         }
@@ -136,8 +136,8 @@ namespace loto7
                     if (intArray[num, 2] > 0) g.DrawImage(imageList.Images[intArray[num, 2] - 1], xp + 78, h, 39, 37);
                     if (intArray[num, 3] > 0) g.DrawImage(imageList.Images[intArray[num, 3] - 1], xp + 117, h, 39, 37);
                     if (intArray[num, 4] > 0) g.DrawImage(imageList.Images[intArray[num, 4] - 1], xp + 156, h, 39, 37);
-                    if (hitotunokosuuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + 195, h, 39, 37);
-                    if (hitotunokosuuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + 234, h, 39, 37);
+                    if (hitotunokosuu > 5 && intArray[num, 5] > 0) g.DrawImage(imageList.Images[intArray[num, 5] - 1], xp + 195, h, 39, 37);
+                    if (hitotunokosuu > 6 && intArray[num, 6] > 0) g.DrawImage(imageList.Images[intArray[num, 6] - 1], xp + 234, h, 39, 37);
                 }
                 g.Dispose();
                 return bitmap;
