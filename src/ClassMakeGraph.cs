@@ -177,10 +177,10 @@ namespace loto7
         /// Keeps every nonzero number given and fills the rest with random numbers from 1 to 37
         /// until there are seven, with no repeats and none from noNumber.
         /// </summary>
-        private List<int> MakeSuuzi(IEnumerable<int> replaseNumber, int[] noNumber)
+        private List<int> MakeSuuzi(IEnumerable<int> replaceNumber, int[] noNumber)
         {
             // 0を取り除いたリストを「抽選」リストにする
-            List<int> lottery = replaseNumber.Where(i => i != 0).ToList();
+            List<int> lottery = replaceNumber.Where(i => i != 0).ToList();
             // If noNumber and the kept numbers leave fewer than seven values to choose from, this
             // loop never ends.
             while (lottery.Count < 7)
@@ -193,7 +193,7 @@ namespace loto7
             return lottery;
         }
 
-        private int SumRsult(IEnumerable<int> r)
+        private int SumResult(IEnumerable<int> r)
         {
             return r.Sum();
         }
@@ -202,30 +202,30 @@ namespace loto7
         /// Makes kurikaesi sorted sets, each with a sum from min to max, redrawn while either
         /// daisyou count is 5 or more.
         /// </summary>
-        public List<int[]> MakeResult(int kurikaesi, int hitotunokosuu, int[] replaseNumber, int[] noNumber, int min, int max)
+        public List<int[]> MakeResult(int kurikaesi, int hitotunokosuu, int[] replaceNumber, int[] noNumber, int min, int max)
         {
-            List<int> list516 = new List<int>();
+            List<int> lottery = new List<int>();
             List<int[]> st = new List<int[]>();
             try
             {
                 Daisyou daisyou = null;
                 for (int i = 0; i < kurikaesi; i++)
                 {
-                    list516.Clear();
+                    lottery.Clear();
                     int num;
                     int number = 0;
                     do
                     {
-                        list516.Clear();
-                        list516 = MakeSuuzi(replaseNumber, noNumber);
+                        lottery.Clear();
+                        lottery = MakeSuuzi(replaceNumber, noNumber);
                         number++;
 
-                        num = SumRsult(list516);
-                        daisyou = ClassMakeNumber.DaisyusaKeisan(list516.ToArray());
+                        num = SumResult(lottery);
+                        daisyou = ClassMakeNumber.DaisyusaKeisan(lottery.ToArray());
                     }
                     while ((((num < min) || (num > max)) && (number < 10000)) || (daisyou.dai >= 5) || (daisyou.syou >= 5));
-                    list516.Sort();
-                    st.Add(list516.ToArray());
+                    lottery.Sort();
+                    st.Add(lottery.ToArray());
                 }
                 return st;
             }
