@@ -166,7 +166,6 @@ namespace loto7
             chart1.Series["Series1"].BorderWidth = 3;
             chart1.Series["Series1"].Color = Color.FromArgb(147, 23, 23);
             chart1.Series["Series1"].YAxisType = AxisType.Secondary;
-            new Series();
             for (int index = begin; index < end; index++)
             {
                 chart1.Series["Series1"].Points.AddXY(index, atai[index]);
